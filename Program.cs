@@ -1,0 +1,3 @@
+new ShareManager();
+foreach (string path in args)
+    ShareManager.Instance.Share(path);
